@@ -1,0 +1,23 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Runtime.CompilerServices;
+
+namespace MSMQNoSecurityClient
+{
+    /// <summary>
+    /// Interaction logic for MainWindow.xaml
+    /// </summary>
+    public partial class MainWindow : Window
+    {
+        MSMQNoSecurityClient.MSMQServiceReference.MSMQServiceClient client;
+        public MainWindow()
+        {
+            InitializeComponent();
+            client = new MSMQServiceReference.MSMQServiceClient();
+        }
+        private void buttonSendMsg_Click(object sender, RoutedEventArgs e)
+        {
+            client.ShowMessage(textBox1.Text.ToString());
+        }
+    }
+}
