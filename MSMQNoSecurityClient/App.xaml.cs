@@ -1,5 +1,4 @@
 using System.Windows;
-using System.Runtime.CompilerServices;
 namespace MSMQNoSecurityClient
 {
     public partial class App : Application
