@@ -8,7 +8,7 @@ namespace MSMQNoSecurityClient
     /// </summary>
     public partial class MainWindow : Window
     {
-        MSMQNoSecurityClient.MSMQServiceReference.MSMQServiceClient client;
+        MSMQServiceReference.MSMQServiceClient client;
         public MainWindow()
         {
             InitializeComponent();
@@ -16,7 +16,7 @@ namespace MSMQNoSecurityClient
         }
         private void buttonSendMsg_Click(object sender, RoutedEventArgs e)
         {
-            client.ShowMessage(textBox1.Text.ToString());
+            client.ShowMessage(textBox1.Text);
         }
     }
 }

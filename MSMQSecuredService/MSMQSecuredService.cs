@@ -10,7 +10,7 @@ namespace MSMQSecuredService
     {
         public void ShowSecureMessage(string msg)
         {
-            System.Diagnostics.Debug.WriteLine(msg +
+            Debug.WriteLine(msg +
                 " Signed & Secured at: " + DateTime.Now.ToString());
         }
     }
